@@ -1,0 +1,1 @@
+<%@ Application Inherits="HighlightingDemo.global_asax" %>
